@@ -151,7 +151,7 @@ namespace ExtractItAll.Core
             }
             catch(FileNotFoundException ex)
             {
-                aea = new AppSettingsEventArgs(settingsEventReason.OtherException, ex);
+                aea = new AppSettingsEventArgs(settingsEventReason.FileNotFound, ex);
                 if (SettingsEvent != null) SettingsEvent(this, aea);
             }
             catch(Exception ex)
@@ -208,7 +208,7 @@ namespace ExtractItAll.Core
             }
             catch(FileNotFoundException ex)
             {
-                aea = new AppSettingsEventArgs(settingsEventReason.OtherException, ex);
+                aea = new AppSettingsEventArgs(settingsEventReason.FileNotFound, ex);
                 if (SettingsEvent != null) SettingsEvent(this, aea);
                 return false;
             }
