@@ -139,14 +139,14 @@ namespace ExtractItAll.Core
             // SettingsEvent and returns null.
             appSettings newSettings;
             System.Xml.Serialization.XmlSerializer ser;
-            FileStream toFS;
+            FileStream fromFS;
             AppSettingsEventArgs aea;
             try
             {
                 ser = new System.Xml.Serialization.XmlSerializer(this.GetType());
-                toFS = new FileStream(thePath, FileMode.Open);
-                newSettings = (appSettings)ser.Deserialize(toFS);
-                toFS.Close();
+                fromFS = new FileStream(thePath, FileMode.Open);
+                newSettings = (appSettings)ser.Deserialize(fromFS);
+                fromFS.Close();
                 return newSettings;
             }
             catch(FileNotFoundException ex)
