@@ -29,7 +29,7 @@ namespace ExtractItAll.Core
         /// afterwards.
         /// </summary>
         private object _objInfo;
-        private settingsEventReason _settingsEvent;
+        private settingsEventReason _eventReason;
 
         /// <summary>
         /// Creates a [AppSettingsEventArgs] object with given reason and object
@@ -39,7 +39,7 @@ namespace ExtractItAll.Core
         /// <param name="objInfo">The object to be send</param>
         public AppSettingsEventArgs(settingsEventReason reason, object objInfo)
         {
-            _settingsEvent = reason;
+            _eventReason = reason;
             _objInfo = objInfo;
         }
         /// <summary>
@@ -60,7 +60,7 @@ namespace ExtractItAll.Core
         {
             get
             {
-                return _settingsEvent;
+                return _eventReason;
             }
         }
     }
