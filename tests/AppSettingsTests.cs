@@ -12,12 +12,10 @@ namespace ExtractItAll.Tests
     public class AppSettingsTests : IDisposable
     {
         private readonly string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
-        private readonly string otherPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
 
         public void Dispose()
         {
             File.Delete(path);
-            File.Delete(otherPath);
         }
 
         // Every setting off its default, as a user would leave them.
@@ -111,11 +109,11 @@ namespace ExtractItAll.Tests
         [Fact]
         public void FileThatIsNotSettingsXmlIsReportedAsOtherException()
         {
-            // Two files: a failed read leaves its file open, so a second read of it fails otherwise.
             File.WriteAllText(path, "not settings");
-            File.WriteAllText(otherPath, "not settings");
 
-            AssertReadsFail(path, otherPath, settingsEventReason.OtherException, typeof(InvalidOperationException));
+            AssertReadsFail(path, path, settingsEventReason.OtherException, typeof(InvalidOperationException));
+            // Neither failed read leaves the file open, so the program can save over it.
+            Assert.True(new ExtractItAllSettings().SaveAppSettings(path));
         }
 
         [Fact]

@@ -102,7 +102,7 @@ namespace ExtractItAll.Core
         public bool SaveAppSettings(string thePath)
         {
             System.Xml.Serialization.XmlSerializer ser;
-            FileStream toFS;
+            FileStream toFS = null;
             AppSettingsEventArgs aea;
             try
             {
@@ -125,6 +125,11 @@ namespace ExtractItAll.Core
                 if (SettingsEvent != null) SettingsEvent(this, aea);
                 return false;
             }
+            finally
+            {
+                // Also closes the file when writing throws, so it is not left locked.
+                if (toFS != null) toFS.Close();
+            }
             return true;
         }
 
@@ -139,7 +144,7 @@ namespace ExtractItAll.Core
             // SettingsEvent and returns null.
             appSettings newSettings;
             System.Xml.Serialization.XmlSerializer ser;
-            FileStream fromFS;
+            FileStream fromFS = null;
             AppSettingsEventArgs aea;
             try
             {
@@ -159,6 +164,11 @@ namespace ExtractItAll.Core
                 aea = new AppSettingsEventArgs(settingsEventReason.OtherException, ex);
                 if (SettingsEvent != null) SettingsEvent(this, aea);
             }
+            finally
+            {
+                // Also closes the file when reading throws, so it is not left locked.
+                if (fromFS != null) fromFS.Close();
+            }
             return null;
         }
 
@@ -172,7 +182,7 @@ namespace ExtractItAll.Core
         {
             appSettings loSettings;            
             XmlSerializer ser;
-            FileStream fromFS;
+            FileStream fromFS = null;
             AppSettingsEventArgs aea;
             System.Reflection.PropertyInfo[] myProperties;
 
@@ -217,6 +227,11 @@ namespace ExtractItAll.Core
                 aea = new AppSettingsEventArgs(settingsEventReason.OtherException, ex);
                 if (SettingsEvent != null) SettingsEvent(this, aea);
                 return false;
+            }
+            finally
+            {
+                // Also closes the file when reading throws, so it is not left locked.
+                if (fromFS != null) fromFS.Close();
             }
             return true;
         }
