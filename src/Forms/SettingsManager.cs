@@ -86,6 +86,7 @@ namespace ExtractItAll.Forms
                 Program.Settings.ExtractPath = fbd.SelectedPath;
                 UpdateControls();
             }
+            fbd.Dispose();
         }
 
         private void subDirRadioButton_Click(object sender, EventArgs e)
