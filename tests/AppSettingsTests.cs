@@ -79,13 +79,13 @@ namespace ExtractItAll.Tests
         }
 
         // Load and GetAppSettings each fail, raising the event once with the given reason.
-        private static void AssertReadsFail(string loadPath, string getPath, settingsEventReason reason, Type info)
+        private static void AssertReadsFail(string filePath, settingsEventReason reason, Type info)
         {
             ExtractItAllSettings settings = new ExtractItAllSettings();
             List<AppSettingsEventArgs> events = Events(settings);
 
-            Assert.False(settings.Load(loadPath));
-            Assert.Null(settings.GetAppSettings(getPath));
+            Assert.False(settings.Load(filePath));
+            Assert.Null(settings.GetAppSettings(filePath));
 
             Assert.Equal(2, events.Count);
             foreach (AppSettingsEventArgs e in events)
@@ -103,7 +103,7 @@ namespace ExtractItAll.Tests
             Assert.NotNull(settings.MyLocations);
             Assert.Empty(settings.MyLocations);
 
-            AssertReadsFail(path, path, settingsEventReason.FileNotFound, typeof(FileNotFoundException));
+            AssertReadsFail(path, settingsEventReason.FileNotFound, typeof(FileNotFoundException));
         }
 
         [Fact]
@@ -111,7 +111,7 @@ namespace ExtractItAll.Tests
         {
             File.WriteAllText(path, "not settings");
 
-            AssertReadsFail(path, path, settingsEventReason.OtherException, typeof(InvalidOperationException));
+            AssertReadsFail(path, settingsEventReason.OtherException, typeof(InvalidOperationException));
             // Neither failed read leaves the file open, so the program can save over it.
             Assert.True(new ExtractItAllSettings().SaveAppSettings(path));
         }
